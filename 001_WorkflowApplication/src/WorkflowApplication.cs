@@ -423,14 +423,14 @@ namespace WorkflowApplication
 
         /// <summary>
         /// Uses the selected task's instance rather than the sender, and refreshes only when
-        /// entering the initial or completed state.
+        /// entering a state that is neither the initial nor the completed one.
         /// </summary>
         private void stateMachineInstance_StateChanged(object sender, ActivityEventArgs e)
         {
             StateMachineInstance smInstance = 
                 InstanceHolder.Get(selectedInstanceID).SMInstance; //get state machine instance
-            if (e.QualifiedId == smInstance.InitialState ||
-                e.QualifiedId == smInstance.CompletedState)
+            if (e.QualifiedId != smInstance.InitialState &&
+                e.QualifiedId != smInstance.CompletedState)
             {
                 RefreshUI();
             }
