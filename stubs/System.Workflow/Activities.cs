@@ -21,7 +21,7 @@ namespace System.Workflow.Activities
             InstanceId = instanceId;
         }
 
-        public Guid InstanceId { get; set; }
+        public Guid InstanceId { get; private set; }
     }
 
     /// <summary>
