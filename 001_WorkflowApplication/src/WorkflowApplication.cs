@@ -213,13 +213,13 @@ namespace WorkflowApplication
         private delegate void SendMessageDelegate(string message);
 
         /// <summary>
-        /// Raised on a runtime thread. It updates the selected task, not the instance in e.
+        /// Raised on a runtime thread. It marks the task of the instance in e completed.
         /// </summary>
         private void workflowRuntime_WorkflowCompleted(object sender, WorkflowCompletedEventArgs e)
         {
             SendMessage(string.Empty);  //add empty message AS separator
             AddStatusLabel("Workflow completed");
-            UpdateListViewItem(WFInstance.InstanceId, TaskStatus.Completed);
+            UpdateListViewItem(e.WorkflowInstance.InstanceId, TaskStatus.Completed);
             DisableDropDownButtons();
         }
 
@@ -422,13 +422,13 @@ namespace WorkflowApplication
         }
 
         /// <summary>
-        /// Uses the selected task's instance rather than the sender, and refreshes only when
+        /// Uses the instance that raised the event (the sender), and refreshes only when
         /// entering a state that is neither the initial nor the completed one.
         /// </summary>
         private void stateMachineInstance_StateChanged(object sender, ActivityEventArgs e)
         {
             StateMachineInstance smInstance = 
-                InstanceHolder.Get(selectedInstanceID).SMInstance; //get state machine instance
+                (StateMachineInstance)sender; //get state machine instance
             if (e.QualifiedId != smInstance.InitialState &&
                 e.QualifiedId != smInstance.CompletedState)
             {
@@ -593,7 +593,10 @@ namespace WorkflowApplication
                         designerControl.HighlightActivity(CurrentActivityName);
                     designerControl.SaveWorkflowImage(stream, ImageFormat.Bmp);
 
-                    Image wfImage = new Bitmap(stream);
+                    Image wfImage;
+                    // A copy, so that the shown bitmap does not read from the stream disposed below.
+                    using (Bitmap savedImage = new Bitmap(stream))
+                        wfImage = new Bitmap(savedImage);
                     ImageForm img = new ImageForm();
                     img.WindowState = FormWindowState.Maximized;
                     img.ImageTab.BackgroundImageLayout = ImageLayout.Zoom;
