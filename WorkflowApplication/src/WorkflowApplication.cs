@@ -578,14 +578,12 @@ namespace WorkflowApplication
         {
             if (WFInstance == null) return;
 
-            WorkflowDesignerControl.WorkflowDesignerControl designerControl =
-                new WorkflowDesignerControl.WorkflowDesignerControl();
-            try
+            using (WorkflowDesignerControl.WorkflowDesignerControl designerControl =
+                new WorkflowDesignerControl.WorkflowDesignerControl())
             {
                 designerControl.WFType = WFType;
 
-                MemoryStream stream = new MemoryStream();
-                try
+                using (MemoryStream stream = new MemoryStream())
                 {
                     // The highlight is applied before the image is saved so that it appears in the
                     // saved bitmap.
@@ -606,14 +604,6 @@ namespace WorkflowApplication
                     img.TabCtrl.SelectedIndex = activePage;
                     img.Show();
                 }
-                finally
-                {
-                    if (stream != null) ((IDisposable )stream).Dispose();
-                }
-            }
-            finally
-            {
-                if (designerControl != null) ((IDisposable)designerControl).Dispose();
             }
         }
 

@@ -61,7 +61,7 @@ namespace WorkflowLibrary
         {
             get
             {
-                return ((System.Object)(base.GetValue(WorkflowLibrary.SequentialWorkflow.TaskSenderProperty)));
+                return base.GetValue(WorkflowLibrary.SequentialWorkflow.TaskSenderProperty);
             }
             set
             {
